@@ -1,0 +1,28 @@
+using UnityEngine;
+
+[System.Serializable]
+public class CanonBallScript : MonoBehaviour
+{
+    public int kick = 10000;
+    public GameObject particles;
+
+    public virtual void OnCollisionEnter(UnityEngine.Collision collision)
+    {
+        if (collision.gameObject.tag == "Player")
+        {
+            audio.Play();
+            collision.gameObject.rigidbody.AddForce(
+                this.transform.forward * (float) kick * Time.deltaTime);
+            collision.gameObject.rigidbody.AddForce(this.transform.up *
+                                                    (float) kick * Time.deltaTime);
+            Instantiate(particles, this.transform.position,
+                        Quaternion.identity);
+        }
+
+        Object.Destroy(this.gameObject);
+    }
+
+    public virtual void Main()
+    {
+    }
+}
