@@ -16,13 +16,13 @@ public class InfoPointScript : MonoBehaviour {
 	public string text2;
 	public string text3;
 	public int text=1;
-	public TopDownFollow follow;
+	public CamTest follow;
 	public SmoothLookAt look;
 	public Transform target2;
 	public Transform target3;
 
 	void Start (){
-		follow =	(TopDownFollow)laberCam.GetComponent("TopDownFollow");
+		follow =	(CamTest)laberCam.GetComponent("CamTest");
 		look=(SmoothLookAt)laberCam.GetComponent("SmoothLookAt");
 	}
 
