@@ -26,13 +26,11 @@ namespace UnityEngine {
 
 	public class Collision {
 		public GameObject gameObject;
-		public Collider collider;
 	}
 
 	public struct RaycastHit {
 		public Collider collider;
 		public float distance;
-		public Vector3 point;
 	}
 
 	public abstract class Collider : Component {
@@ -118,7 +116,7 @@ namespace UnityEngine {
 			foreach (Collider c in Engine.Active<Collider>()) {
 				float t;
 				if ((layerMask & 1 << c.gameObject.layer) != 0 && !c.Contains(origin) && c.Ray(origin, d, out t) && t <= distance && t < hitInfo.distance)
-					hitInfo = new RaycastHit { collider = c, distance = t, point = origin + d * t };
+					hitInfo = new RaycastHit { collider = c, distance = t };
 			}
 			return hitInfo.collider != null;
 		}
@@ -145,8 +143,8 @@ namespace UnityEngine {
 				a.gameObject.SendMessage("OnTrigger" + phase, b, SendMessageOptions.DontRequireReceiver);
 				b.gameObject.SendMessage("OnTrigger" + phase, a, SendMessageOptions.DontRequireReceiver);
 			} else if (phase == "Enter" && !a.isTrigger && !b.isTrigger && (ra != null && !ra.isKinematic || rb != null && !rb.isKinematic)) {
-				a.gameObject.SendMessage("OnCollisionEnter", new Collision { gameObject = b.gameObject, collider = b }, SendMessageOptions.DontRequireReceiver);
-				b.gameObject.SendMessage("OnCollisionEnter", new Collision { gameObject = a.gameObject, collider = a }, SendMessageOptions.DontRequireReceiver);
+				a.gameObject.SendMessage("OnCollisionEnter", new Collision { gameObject = b.gameObject }, SendMessageOptions.DontRequireReceiver);
+				b.gameObject.SendMessage("OnCollisionEnter", new Collision { gameObject = a.gameObject }, SendMessageOptions.DontRequireReceiver);
 			}
 		}
 	}
