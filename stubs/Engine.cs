@@ -119,7 +119,7 @@ namespace UnityEngine {
 			else if (script != null && c.gameObject.active && !c.destroyed) script.Receive("Awake", null);
 		}
 
-		internal static IEnumerable<T> Active<T>() where T : Component {
+		internal static List<T> Active<T>() where T : Component {
 			return objects.Where(o => o.active).SelectMany(o => o.components).OfType<T>().ToList();
 		}
 

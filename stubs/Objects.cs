@@ -191,8 +191,6 @@ namespace UnityEngine {
 				if (routine != null) StartCoroutine(routine);
 			} catch (TargetInvocationException e) {
 				Engine.LogException(this, methodName, e.InnerException);
-			} catch (ArgumentException e) {
-				Engine.LogException(this, methodName, e);
 			}
 			return true;
 		}

@@ -2,7 +2,6 @@
 // colliders that begin or stop overlapping get the trigger and collision messages, and rays find the nearest collider.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace UnityEngine {
 
@@ -124,7 +123,7 @@ namespace UnityEngine {
 		internal static void Step(float deltaTime) {
 			foreach (Rigidbody body in Engine.Active<Rigidbody>())
 				if (!body.isKinematic) body.transform.position += body.velocity * deltaTime;
-			List<Collider> colliders = Engine.Active<Collider>().ToList();
+			List<Collider> colliders = Engine.Active<Collider>();
 			HashSet<(Collider, Collider)> now = new HashSet<(Collider, Collider)>();
 			foreach (Collider a in colliders)
 				foreach (Collider b in colliders)
