@@ -18,6 +18,15 @@ public class MenuTests {
 			.Append((int)(manager.neigung * 100)).ToArray();
 	}
 
+	static int[] Fill (GameManagerScript manager, int joystick, int punkte, int levelAct, float neigung, int step) {
+		for (int i = 1; i <= 60; i++) typeof(GameManagerScript).GetField("level" + i).SetValue(manager, i * step % 5);
+		manager.joystick = joystick;
+		manager.punkte = punkte;
+		manager.levelAct = levelAct;
+		manager.neigung = neigung;
+		return Values(manager);
+	}
+
 	[Fact]
 	public void MainMenuMakesOneGameManagerShowsTheMenuOnATouchAndPlays () {
 		Game.Reset();
@@ -73,21 +82,11 @@ public class MenuTests {
 		Game.Reset();
 		OpenMenu();
 		GameManagerScript manager = Game.Manager();
-		for (int i = 1; i <= 60; i++) typeof(GameManagerScript).GetField("level" + i).SetValue(manager, i % 5);
-		manager.joystick = 2;
-		manager.punkte = 999;
-		manager.levelAct = 42;
-		manager.neigung = 7.25f;
-		int[] saved = Values(manager);
+		int[] saved = Fill(manager, 2, 999, 42, 7.25f, 1);
 		Engine.Click(500, 250);
 		Engine.Click(400, 250);
 		Engine.Click(400, 420);
-		for (int i = 1; i <= 60; i++) typeof(GameManagerScript).GetField("level" + i).SetValue(manager, 0);
-		manager.joystick = 1;
-		manager.punkte = 0;
-		manager.levelAct = 1;
-		manager.neigung = 1;
-		int[] changed = Values(manager);
+		int[] changed = Fill(manager, 1, 0, 1, 1, 0);
 		Engine.Click(500, 330);
 		Engine.Click(400, 330);
 		Assert.Equal(1, Game.Logged("FileNotFoundException in LoadSaveScript.OnGUI"));
