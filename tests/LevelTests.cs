@@ -95,6 +95,9 @@ public class LevelTests {
 		Assert.True(canon.transform.forward.x > 0.2f);
 		Engine.Run(0.4f);
 		Assert.Equal(2, Game.Logged("sound schuss"));
+		GameObject.Find("Player").transform.position = new Vector3(30, 0, 0);
+		Engine.Run(2.5f);
+		Assert.Equal(2, Game.Logged("sound schuss"));
 	}
 
 	[Theory]
@@ -196,13 +199,13 @@ public class LevelTests {
 		Assert.Equal(0, mover.wpnr);
 	}
 
-	static void Demonstrate<T> () where T : MonoBehaviour {
+	// A demonstrator on open ground, its pivot at its feet or its middle (height above the ground).
+	static void Demonstrate<T> (float height) where T : MonoBehaviour {
 		Game.Reset();
 		Game.Build(() => {
 			Scenes.Make("Boden", new Vector3(0, -0.5f, 0)).AddComponent<BoxCollider>().size = new Vector3(200, 1, 200);
-			Scenes.Make("Dach", new Vector3(0, 1.5f, 0)).AddComponent<BoxCollider>().size = new Vector3(200, 1, 200);
-			Game.Body("Player", new Vector3(0, 0, 40), true).rigidbody.isKinematic = true;
-			GameObject man = Scenes.Make("Demonstrant", Vector3.zero);
+			Game.Body("Player", new Vector3(0, height, 40), true).rigidbody.isKinematic = true;
+			GameObject man = Scenes.Make("Demonstrant", new Vector3(0, height, 0));
 			man.layer = 9;
 			man.AddComponent<Rigidbody>();
 			man.AddComponent<Animation>();
@@ -232,12 +235,12 @@ public class LevelTests {
 
 	[Fact]
 	public void DemonstratorWalksChasesAndDemonstrates () {
-		Demonstrate<DemonstrantScript>();
+		Demonstrate<DemonstrantScript>(0);
 	}
 
 	[Fact]
 	public void GroundedDemonstratorWalksChasesAndDemonstrates () {
-		Demonstrate<DemonstrantScript2>();
+		Demonstrate<DemonstrantScript2>(1);
 	}
 
 	static ButtonScript Switch (bool zeitschalt) {

@@ -29,6 +29,7 @@ public class CanonScript : MonoBehaviour {
 			}
 			else verfolgung = false;
 				}
+		else verfolgung = false;
 
 		Debug.DrawRay(transform.position,direction,Color.green);
 

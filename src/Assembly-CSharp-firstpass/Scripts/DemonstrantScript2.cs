@@ -54,7 +54,7 @@ public class DemonstrantScript2 : MonoBehaviour {
 
 		RaycastHit hit;
 
-		if(Physics.Raycast(transform.position, Vector3.up, out hit,2f)==true){
+		if(Physics.Raycast(transform.position, -Vector3.up, out hit,2f)==true){
 			grounded = true;
 		}
 
