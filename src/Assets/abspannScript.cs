@@ -16,7 +16,7 @@ public class Abspannscript : MonoBehaviour
 
     public virtual void Start()
     {
-        y = Screen.height - viewrectYbottom;
+        y = 480 - viewrectYbottom;
     }
 
     public virtual void Update()

@@ -45,6 +45,8 @@ public class ButtonScript : MonoBehaviour
     public virtual IEnumerator Zeit()
     {
         yield return new WaitForSeconds(timer);
+        if (da > 0)
+            yield break;
         door.SendMessage("Runter");
         red.active = true;
         green.active = false;

@@ -59,7 +59,7 @@ public class CanonScript : MonoBehaviour {
 		Rigidbody ball;
 		ball= Instantiate(canonBall,spawn.position,spawn.rotation) as Rigidbody;
 
-		ball.rigidbody.AddForce(ball.transform.forward*speed * Time.deltaTime);
+		ball.rigidbody.AddForce(ball.transform.forward*speed * Time.fixedDeltaTime);
 	}
 	
 }

@@ -8,8 +8,8 @@ public class DoorScript : MonoBehaviour {
 	public bool hoch = false;
 	public bool runter = false;
 
-	// Update is called once per frame
-	void Update () {
+	// FixedUpdate is called at a fixed rate, whatever the frame rate
+	void FixedUpdate () {
 		bool wahr = true;
 		if (hoch==wahr) transform.Translate(Vector3.up * 0.6f);
 		if (runter==wahr) transform.Translate(-Vector3.up *0.6f);
