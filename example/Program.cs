@@ -3,6 +3,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 
 public static class Program {
@@ -22,12 +23,12 @@ public static class Program {
 			Console.WriteLine("> " + line);
 			if (word[0] == "quit") break;
 			else if (word[0] == "touch") Engine.Touch();
-			else if (word[0] == "click" && word.Length == 3) Engine.Click(Number(word[1]), Number(word[2]));
-			else if (word[0] == "tilt" && word.Length == 3) Input.acceleration = new Vector3(Number(word[1]), Number(word[2]), 0);
-			else if (word[0] == "stick" && word.Length == 3) {
+			else if (word[0] == "click" && Numbers(word, 2)) Engine.Click(Number(word[1]), Number(word[2]));
+			else if (word[0] == "tilt" && Numbers(word, 2)) Input.acceleration = new Vector3(Number(word[1]), Number(word[2]), 0);
+			else if (word[0] == "stick" && Numbers(word, 2)) {
 				Input.axes["Horizontal"] = Number(word[1]);
 				Input.axes["Vertical"] = Number(word[2]);
-			} else if (word[0] == "wait" && word.Length == 2) Engine.Run(Number(word[1]));
+			} else if (word[0] == "wait" && Numbers(word, 1)) Engine.Run(Number(word[1]));
 			else {
 				Console.WriteLine("commands: touch; click X Y; tilt X Y; stick X Y; wait S; quit");
 				continue;
@@ -39,6 +40,11 @@ public static class Program {
 
 	static float Number (string word) {
 		return float.Parse(word, CultureInfo.InvariantCulture);
+	}
+
+	// The command has that many words after its name, each a number.
+	static bool Numbers (string[] word, int count) {
+		return word.Length == count + 1 && word.Skip(1).All(w => float.TryParse(w, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out _));
 	}
 
 	// The scene, its screen, the new log lines and where the player is.
