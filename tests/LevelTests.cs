@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// J11 to J25: what happens in a level.
+// What happens in a level.
 public class LevelTests {
 
 	// What the body's velocity gains in 0.2 s.

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// J6 to J10: the level map, the game manager's clock and pause, the level finish, scoring and credits.
+// The level map, the game manager's clock and pause, the level finish, scoring and credits.
 public class MapTests {
 
 	static GameManagerScript Scored (int coins, float zeit, int levelAct) {

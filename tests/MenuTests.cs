@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// J1 to J5: the main menus, saving, loading and the options.
+// The main menus, saving, loading and the options.
 public class MenuTests {
 
 	static void OpenMenu () {
