@@ -5,7 +5,7 @@ public class AbprallScript : MonoBehaviour
 {
     public float kick = 15000;
 
-    public virtual void OnCollisionEnter(UnityEngine.Collision collision)
+    public virtual void OnCollisionEnter(Collision collision)
     {
         if (collision.gameObject.tag == "Player")
             collision.gameObject.rigidbody.AddForce(Vector3.up * kick * Time.deltaTime);

@@ -24,7 +24,7 @@ public class AutoScript : MonoBehaviour
         transform.Translate(Vector3.forward * speed);
     }
 
-    public virtual void OnCollisionEnter(UnityEngine.Collision other)
+    public virtual void OnCollisionEnter(Collision other)
     {
         if (other.gameObject.tag == "Player")
         {

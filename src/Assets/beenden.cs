@@ -22,7 +22,7 @@ public class Beender : MonoBehaviour
         manager.SendMessage("Los");
     }
 
-    public virtual void OnTriggerEnter(UnityEngine.Collider other)
+    public virtual void OnTriggerEnter(Collider other)
     {
         if (other.gameObject.tag == "Player")
         {

@@ -5,7 +5,7 @@ public class BulldozerLos : MonoBehaviour
 {
     public GameObject bulldozer;
 
-    public virtual void OnTriggerEnter(UnityEngine.Collider other)
+    public virtual void OnTriggerEnter(Collider other)
     {
         if (other.gameObject.tag == "Player")
         {

@@ -6,7 +6,7 @@ public class CanonBallScript : MonoBehaviour
     public int kick = 10000;
     public GameObject particles;
 
-    public virtual void OnCollisionEnter(UnityEngine.Collision collision)
+    public virtual void OnCollisionEnter(Collision collision)
     {
         if (collision.gameObject.tag == "Player")
         {
