@@ -11,12 +11,9 @@ public class CanonBallScript : MonoBehaviour
         if (collision.gameObject.tag == "Player")
         {
             audio.Play();
-            collision.gameObject.rigidbody.AddForce(
-                this.transform.forward * (float) kick * Time.deltaTime);
-            collision.gameObject.rigidbody.AddForce(this.transform.up *
-                                                    (float) kick * Time.deltaTime);
-            Instantiate(particles, this.transform.position,
-                        Quaternion.identity);
+            collision.gameObject.rigidbody.AddForce(this.transform.forward * kick * Time.deltaTime);
+            collision.gameObject.rigidbody.AddForce(this.transform.up * kick * Time.deltaTime);
+            Instantiate(particles, this.transform.position, Quaternion.identity);
         }
 
         Object.Destroy(this.gameObject);
