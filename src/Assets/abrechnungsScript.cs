@@ -1201,8 +1201,7 @@ public class AbrechnungsScript : MonoBehaviour
         else
             GUI.skin = skinKlein;
         GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), diner);
-        GUI.Box(this.ResizeGUI(new Rect(250, 80, 300, 80)), "Time: " + minutes + " : " + seconds.ToString
-                                                              ("F2") + "\nHot Dogs collected: " + coins);
+        GUI.Box(this.ResizeGUI(new Rect(250, 80, 300, 80)), "Time: " + minutes + " : " + seconds.ToString("F2") + "\nHot Dogs collected: " + coins);
         GUI.Box(this.ResizeGUI(new Rect(250, 150, 300, 80)), sterne);
         GUI.Box(this.ResizeGUI(new Rect(250, 250, 300, 70)), "Bonus Score: " + bonus);
         GUI.Box(this.ResizeGUI(new Rect(250, 320, 300, 70)), "Total Score: " + punkte);
@@ -1219,8 +1218,7 @@ public class AbrechnungsScript : MonoBehaviour
         }
 
         if (GUI.Button(this.ResizeGUI(new Rect(600, 100, 200, 300)), link))
-            Application.OpenURL
-                ("https://play.google.com/store/apps/details?id=com.selridex.rollthefatman&feature=search_result#?t=W251bGwsMSwyLDEsImNvbS5wbHVzaDNkLnJvbGx0aGVmYXRtYW4iXQ..");
+            Application.OpenURL("https://play.google.com/store/apps/details?id=com.selridex.rollthefatman&feature=search_result#?t=W251bGwsMSwyLDEsImNvbS5wbHVzaDNkLnJvbGx0aGVmYXRtYW4iXQ..");
     }
 
     public virtual Rect ResizeGUI(Rect _rect)

@@ -31,8 +31,7 @@ public class Abspannscript : MonoBehaviour
             GUI.skin = skin;
         else
             GUI.skin = skinKlein;
-        scrollPosition = GUI.BeginScrollView(new Rect(100, 100, 300, 300), scrollPosition, new Rect(0, 0, 220, 200
-                                                                                                   ));
+        scrollPosition = GUI.BeginScrollView(new Rect(100, 100, 300, 300), scrollPosition, new Rect(0, 0, 220, 200));
         GUI.Box(this.ResizeGUI(new Rect(50, y, 200, 100)), "Directed By Selridex Games");
         GUI.Box(this.ResizeGUI(new Rect(50, y + 100, 200, 1000)),
                 "3d modelling: Jonas Weber, Scripting: Jonas Weber, Special Thanks to Mara, my understanding wife. \nno fat people were harmed.");
