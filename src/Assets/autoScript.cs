@@ -11,7 +11,7 @@ public class AutoScript : MonoBehaviour
 
     public virtual void FixedUpdate()
     {
-        if (!(Vector3.Distance(transform.position, curwp.position) >= 3))
+        if (Vector3.Distance(transform.position, curwp.position) < 3)
         {
             if (wpnr < wpamount)
                 wpnr++;

@@ -10,7 +10,7 @@ public class CamMenuScript : MonoBehaviour
 
     public virtual void FixedUpdate()
     {
-        if (!(Vector3.Distance(transform.position, curwp.position) >= 15))
+        if (Vector3.Distance(transform.position, curwp.position) < 15)
         {
             if (wpnr < 5)
                 wpnr++;
