@@ -10,14 +10,10 @@ public class CamTest : MonoBehaviour
     public virtual void Update()
     {
         transform.position = target.position;
-        float newHeight = transform.position.y + height;
         var pos = transform.position;
-        pos.y = newHeight;
+        pos.y += height;
+        pos.z -= distance;
         transform.position = pos;
-        float newZ = transform.position.z - distance;
-        var pos2 = transform.position;
-        pos2.z = newZ;
-        transform.position = pos2;
         transform.LookAt(target.position);
     }
 
