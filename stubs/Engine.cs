@@ -64,7 +64,7 @@ namespace UnityEngine {
 		}
 
 		public static void Frame() {
-			Time.deltaTime = 0.02f * Time.timeScale;
+			Time.deltaTime = Time.fixedDeltaTime * Time.timeScale;
 			Time.time += Time.deltaTime;
 			foreach (MonoBehaviour script in Scripts())
 				if (!script.started) {
@@ -92,7 +92,7 @@ namespace UnityEngine {
 		}
 
 		public static void Run(float seconds) {
-			for (int i = (int)Math.Round(seconds / 0.02f); i > 0 && !quit; i--) Frame();
+			for (int i = (int)Math.Round(seconds / Time.fixedDeltaTime); i > 0 && !quit; i--) Frame();
 		}
 
 		public static void Touch() {
